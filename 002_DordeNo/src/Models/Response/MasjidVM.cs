@@ -1,0 +1,26 @@
+namespace DordeNo.Models.Response
+{
+    public class MasjidVM
+    {
+        /// <summary>
+        /// Mirrors Masjid, but IsDeleted and LanguageId are non-nullable here. Null entity values
+        /// need a default when mapping.
+        /// </summary>
+        public int MasjidId { get; set; }
+        public string MasjidName { get; set; }
+        public string MasjidAddress { get; set; }
+        public string MasjidEircode { get; set; }
+        public string MasjidHandlingPerson { get; set; }
+        public string MasjidHandlingContactNo { get; set; }
+        public string BankName { get; set; }
+        public string BankAddress { get; set; }
+        public string AccountTitle { get; set; }
+        public string IBAN { get; set; }
+        public string BIC { get; set; }
+        public string RegisteredCharityNo { get; set; }
+        public string Quote { get; set; }
+        public string GoogleMap { get; set; }
+        public int IsDeleted { get; set; }
+        public int LanguageId { get; set; }
+    }
+}

@@ -34,7 +34,7 @@ namespace MelmeLin
             // order is DayNo alone. That is enough here, because the filter already fixes
             // LanguageId. DayId is turned into a string to serve as the dropdown value.
             return (await Task.Run(() => _context.WeekDays.Where(c => c.IsDeleted == 0 && c.LanguageId == LanguageId).AsNoTracking().AsQueryable()))
-                                               .OrderBy(c => c.LanguageId).OrderBy(c => c.DayNo)
+                                               .OrderBy(c => c.LanguageId).OrderBy(c => c.DayNo).AsEnumerable()
                                                .Select(p => new WeekDayDropdown
                                                {
                                                    DayId = p.DayId.ToString(),

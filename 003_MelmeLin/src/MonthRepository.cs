@@ -34,7 +34,7 @@ namespace MelmeLin
             // listed by MonthNo within the requested language. An unknown LanguageId gives an
             // empty list.
             return (await Task.Run(() => _context.Months.Where(c => c.IsDeleted == 0 && c.LanguageId == LanguageId).AsNoTracking().AsQueryable()))
-                                               .OrderBy(c => c.LanguageId).OrderBy(c => c.MonthNo)
+                                               .OrderBy(c => c.LanguageId).OrderBy(c => c.MonthNo).AsEnumerable()
                                                .Select(p => new MonthDropdown
                                                {
                                                    MonthId = p.MonthId.ToString(),

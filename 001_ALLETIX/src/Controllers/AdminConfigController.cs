@@ -8,7 +8,6 @@ namespace ALLETIX.Controllers
     using System.Net.Http;
     using DordeNo;
     using MelmeLin;
-    using DordeNo.Models._Common;
     using DordeNo.Models.Request;
     using System.Web.Http.Cors;
 

@@ -1,0 +1,8 @@
+using DordeNo;
+
+namespace ALLETIXContracts
+{
+    public interface IRamadanRepository : IRepository<RamadanMonth>
+    {
+    }
+}

@@ -31,6 +31,11 @@ namespace ALLETIX.Tests
             Assert.Equal(new object[] { 1, "About the masjid", 1 }, new object[] { about.AboutUsId, about.AboutUs, about.LanguageId });
             Assert.Equal(HttpStatusCode.BadRequest, (await client.GetAsync("AboutUs/GetAboutUsById/0")).StatusCode);
             Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("AboutUs/GetAboutUsById/9")).StatusCode);
+
+            Db.Add(new AboutMasjid { AboutUs = "No language" });
+            var noLanguage = await client.GetAsync("AboutUs/GetAboutUsById/2");
+            Assert.Equal(HttpStatusCode.OK, noLanguage.StatusCode);
+            Assert.Equal(0, (await noLanguage.Content.ReadAsAsync<dtoAboutMasjid>()).LanguageId);
         }
 
         [Fact]
@@ -55,6 +60,12 @@ namespace ALLETIX.Tests
             Assert.Equal(HttpStatusCode.OK, response.StatusCode);
             Assert.Equal(new[] { 2, 1, 2, 3, 4, 5, 6, 7 }, new[] { c.ConfigId, c.TopFlash, c.AdminMessageImage, c.AdminMessageVideo, c.AddInfo1, c.AddInfo2, c.AddInfo3, c.AddInfo4 });
             Assert.Equal(HttpStatusCode.NotFound, (await client.GetAsync("AdminConfig/GetAdminConfigById/9")).StatusCode);
+
+            Db.Add(new AdminConfig { TopFlash = 1 });
+            var unset = await client.GetAsync("AdminConfig/GetAdminConfigById/3");
+            c = await unset.Content.ReadAsAsync<dtoAdminConfig>();
+            Assert.Equal(HttpStatusCode.OK, unset.StatusCode);
+            Assert.Equal(new[] { 3, 1, 0, 0, 0, 0, 0, 0 }, new[] { c.ConfigId, c.TopFlash, c.AdminMessageImage, c.AdminMessageVideo, c.AddInfo1, c.AddInfo2, c.AddInfo3, c.AddInfo4 });
         }
 
         [Fact]

@@ -39,7 +39,7 @@ namespace ALLETIX.Controllers
                 dtoAboutMasjid dab = new dtoAboutMasjid();
                 dab.AboutUsId = ab.AboutUsId;
                 dab.AboutUs = ab.AboutUs;
-                dab.LanguageId = ab.LanguageId.Value;
+                dab.LanguageId = ab.LanguageId.GetValueOrDefault();
                 return Request.CreateResponse(HttpStatusCode.OK, dab);
             }
             catch (Exception ex)
@@ -93,6 +93,15 @@ namespace ALLETIX.Controllers
             {
                 return Request.CreateErrorResponse(HttpStatusCode.NotFound, "Update AboutUs Details has error. " + ex.Message);
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                unitofwork.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

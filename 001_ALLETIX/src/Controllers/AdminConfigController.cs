@@ -38,13 +38,13 @@ namespace ALLETIX.Controllers
                 }
                 dtoAdminConfig dac = new dtoAdminConfig();
                 dac.ConfigId = ac.ConfigId;
-                dac.TopFlash = ac.TopFlash.Value;
-                dac.AdminMessageImage = ac.AdminMessageImage.Value;
-                dac.AdminMessageVideo = ac.AdminMessageVideo.Value;
-                dac.AddInfo1 = ac.AddInfo1.Value;
-                dac.AddInfo2 = ac.AddInfo2.Value;
-                dac.AddInfo3 = ac.AddInfo3.Value;
-                dac.AddInfo4 = ac.AddInfo4.Value;
+                dac.TopFlash = ac.TopFlash.GetValueOrDefault();
+                dac.AdminMessageImage = ac.AdminMessageImage.GetValueOrDefault();
+                dac.AdminMessageVideo = ac.AdminMessageVideo.GetValueOrDefault();
+                dac.AddInfo1 = ac.AddInfo1.GetValueOrDefault();
+                dac.AddInfo2 = ac.AddInfo2.GetValueOrDefault();
+                dac.AddInfo3 = ac.AddInfo3.GetValueOrDefault();
+                dac.AddInfo4 = ac.AddInfo4.GetValueOrDefault();
                 return Request.CreateResponse(HttpStatusCode.OK, dac);
             }
             catch (Exception ex)
@@ -98,6 +98,15 @@ namespace ALLETIX.Controllers
             {
                 return Request.CreateErrorResponse(HttpStatusCode.NotFound, "Update Admin Config Details has error. " + ex.Message);
             }
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing)
+            {
+                unitofwork.Dispose();
+            }
+            base.Dispose(disposing);
         }
     }
 }

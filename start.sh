@@ -3,10 +3,10 @@
 # it with fastcgi-mono-server4 behind nginx on 127.0.0.1:$PORT (8080 when unset) until stopped.
 set -euo pipefail
 cd "$(dirname "$0")"
-site=$PWD/001_ALLETIX/src run=$(mktemp -d)
-dotnet build 001_ALLETIX
+site=$PWD/ALLETIX/src run=$(mktemp -d)
+dotnet build ALLETIX
 mkdir -p "$site/App_Data"
-[ -f "$site/App_Data/ALLETIX.db" ] || sqlite3 "$site/App_Data/ALLETIX.db" < 002_DordeNo/src/ALLETIX.sql
+[ -f "$site/App_Data/ALLETIX.db" ] || sqlite3 "$site/App_Data/ALLETIX.db" < DordeNo/src/ALLETIX.sql
 cat > "$run/nginx.conf" <<CONF
 daemon off; pid $run/nginx.pid; error_log $run/error.log;
 events {}

@@ -26,15 +26,14 @@ namespace MelmeLin
         {
             // Reads untracked, so the returned entity is detached from the context. Gives null
             // when no row has the id.
-            return _context.AboutMasjids.Where(c => c.AboutUsId == id).AsNoTracking().AsQueryable().FirstOrDefault();
+            return _context.AboutMasjids.Where(c => c.AboutUsId == id).AsNoTracking().FirstOrDefault();
         }
 
         public async Task<List<AboutMasjidVM>> GetAboutUsVM()
         {
-            var List = new List<AboutMasjidVM>();
             // Task.Run only wraps building the query. The database is hit on the first ToList,
             // which runs synchronously on the calling thread.
-            return (await Task.Run(() => _context.AboutMasjids.AsQueryable()))
+            return (await Task.Run(() => _context.AboutMasjids))
                                                .Select(p => new AboutMasjidVM
                                                {
                                                    AboutUsId = p.AboutUsId,

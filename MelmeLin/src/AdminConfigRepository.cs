@@ -24,7 +24,7 @@ namespace MelmeLin
         public AdminConfig GetAdminConfigById(int id)
         {
             // Untracked read. Gives null when no config row has the id.
-            return _context.AdminConfigs.Where(c => c.ConfigId == id).AsNoTracking().AsQueryable().FirstOrDefault();
+            return _context.AdminConfigs.Where(c => c.ConfigId == id).AsNoTracking().FirstOrDefault();
         }
 
         /// <summary>
@@ -33,14 +33,13 @@ namespace MelmeLin
         /// </summary>
         public async Task<List<AdminConfigVM>> GetAdminConfigVM()
         {
-            var List = new List<AdminConfigVM>();
             // Each nullable setting is turned into 0 inside the projection, so callers never see
             // null. Example: a row with TopFlash null and AddInfo1 = 1 yields TopFlash 0 and
             // AddInfo1 1.
-            return (await Task.Run(() => _context.AdminConfigs.AsQueryable()))
+            return (await Task.Run(() => _context.AdminConfigs))
                                                .Select(p => new AdminConfigVM
                                                {
-                                                   ConfigId = (int)p.ConfigId,
+                                                   ConfigId = p.ConfigId,
                                                    TopFlash = p.TopFlash == null ? 0 : p.TopFlash.Value,
                                                    AdminMessageImage = p.AdminMessageImage == null ? 0 : p.AdminMessageImage.Value,
                                                    AdminMessageVideo = p.AdminMessageVideo == null ? 0 : p.AdminMessageVideo.Value,

@@ -26,16 +26,15 @@ namespace MelmeLin
         /// </summary>
         public Inquiry GetInquiryById(int id)
         {
-            return _context.Inquiries.Where(c => c.IsDeleted == 0 && c.InquiryId == id).AsNoTracking().AsQueryable().FirstOrDefault();
+            return _context.Inquiries.Where(c => c.IsDeleted == 0 && c.InquiryId == id).AsNoTracking().FirstOrDefault();
         }
 
         public async Task<List<InquiryIndexVM>> GetInquiryIndexVMList()
         {
-            var List = new List<InquiryIndexVM>();
             // The Email column maps to EmailAddress, and HasRead is cast to int. Newest inquiries
             // come first by InquiryId rather than by InquiryDate. The sort is done in memory after
             // all live inquiries have been loaded.
-            return (await Task.Run(() => _context.Inquiries.Where(c => c.IsDeleted == 0).AsQueryable()))
+            return (await Task.Run(() => _context.Inquiries.Where(c => c.IsDeleted == 0)))
                                                .Select(p => new InquiryIndexVM
                                                {
                                                    InquiryId = p.InquiryId,

@@ -24,17 +24,16 @@ namespace MelmeLin
         public Masjid GetMasjidById(int id)
         {
             // Untracked read. Gives null when the id is missing or the row is soft-deleted.
-            return _context.Masjids.Where(c => c.IsDeleted == 0 && c.MasjidId == id).AsNoTracking().AsQueryable().FirstOrDefault();
+            return _context.Masjids.Where(c => c.IsDeleted == 0 && c.MasjidId == id).AsNoTracking().FirstOrDefault();
         }
 
         public async Task<List<MasjidVM>> GetMasjidVM()
         {
-            var List = new List<MasjidVM>();
             // The projection carries the contact and bank fields: IBAN, BIC, charity number and
             // handling person. IsDeleted is cast to int, and it is always 0 here because of the
             // filter. The ordering by MasjidId, highest first, is done in memory after the full
             // filtered set has been materialised.
-            return (await Task.Run(() => _context.Masjids.Where(c => c.IsDeleted == 0).AsQueryable()))
+            return (await Task.Run(() => _context.Masjids.Where(c => c.IsDeleted == 0)))
                                                .Select(p => new MasjidVM
                                                {
                                                    MasjidId = p.MasjidId,

@@ -24,22 +24,21 @@ namespace MelmeLin
         public async Task<Month> GetMonthById(long id)
         {
             // Soft-deleted months count as missing and give null.
-            return await Task.Run(() => _context.Months.Where(c => c.IsDeleted == 0 && c.MonthId == id).AsNoTracking().AsQueryable().FirstOrDefault());
+            return await Task.Run(() => _context.Months.Where(c => c.IsDeleted == 0 && c.MonthId == id).AsNoTracking().FirstOrDefault());
         }
 
         public async Task<List<MonthDropdown>> GetMonthDropdown(int LanguageId)
         {
-            var List = new List<MonthDropdown>();
             // The later OrderBy by MonthNo replaces the LanguageId ordering, so the months are
             // listed by MonthNo within the requested language. An unknown LanguageId gives an
             // empty list.
-            return (await Task.Run(() => _context.Months.Where(c => c.IsDeleted == 0 && c.LanguageId == LanguageId).AsNoTracking().AsQueryable()))
+            return (await Task.Run(() => _context.Months.Where(c => c.IsDeleted == 0 && c.LanguageId == LanguageId).AsNoTracking()))
                                                .OrderBy(c => c.LanguageId).OrderBy(c => c.MonthNo).AsEnumerable()
                                                .Select(p => new MonthDropdown
                                                {
                                                    MonthId = p.MonthId.ToString(),
                                                    MonthName = p.MonthName
-                                               }).ToList().ToList();
+                                               }).ToList();
         }
     }
 }

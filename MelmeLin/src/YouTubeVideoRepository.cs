@@ -22,7 +22,7 @@ namespace MelmeLin
         {
             // The entity comes back untracked, so edits to it are not saved by Complete unless it
             // is attached again.
-            return _context.YouTubeVideos.Where(c => c.IsDeleted == 0 && c.VideoId == id).AsNoTracking().AsQueryable().FirstOrDefault();
+            return _context.YouTubeVideos.Where(c => c.IsDeleted == 0 && c.VideoId == id).AsNoTracking().FirstOrDefault();
         }
 
         /// <summary>
@@ -31,8 +31,7 @@ namespace MelmeLin
         /// </summary>
         public async Task<List<YouTubeVideoVM>> GetYouTubeVideoVMList(int id)
         {
-            List<YouTubeVideoVM> lstVideos = new List<YouTubeVideoVM>();
-            lstVideos = (from p in  await Task.Run(() => _context.YouTubeVideos.Where(c => c.IsDeleted == 0 && c.VideoType == id && c.IsActive == 1).AsQueryable())
+            return (from p in await Task.Run(() => _context.YouTubeVideos.Where(c => c.IsDeleted == 0 && c.VideoType == id && c.IsActive == 1))
 
                          select new YouTubeVideoVM()
                          {
@@ -50,8 +49,6 @@ namespace MelmeLin
                              VideoTitle = p.VideoTitle,
                              VideoNumber = p.VideoNumber.Value
                          }).ToList().OrderBy(x=> x.VideoNumber).ToList();
-
-            return lstVideos;
         }
     }
 }

@@ -14,7 +14,7 @@ namespace ALLETIX.Controllers
     [EnableCors(origins: "*", headers: "*", methods: "*")]
     public class AboutUsController : ApiController
     {
-        MelmeLin.UnitOfWork unitofwork = null;
+        UnitOfWork unitofwork;
         ALLETIXEntities db = new ALLETIXEntities();
         public AboutUsController()
         {
@@ -66,15 +66,14 @@ namespace ALLETIX.Controllers
                 {
                     return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AboutUs Details");
                 }
-                var test = await unitofwork.AboutUsMaster.Find(c => c.AboutUsId == id);
-                if (test == null)
+                var matches = await unitofwork.AboutUsMaster.Find(c => c.AboutUsId == id);
+                if (matches == null)
                 {
                     return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AboutUs Input Data");
                 }
                 else
                 {
-                    AboutMasjid item = new AboutMasjid();
-                    item = test.FirstOrDefault();
+                    AboutMasjid item = matches.FirstOrDefault();
                     if (item == null)
                     {
                         return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AboutUs Input Data");

@@ -14,7 +14,7 @@ namespace ALLETIX.Controllers
     [EnableCors(origins: "*", headers: "*", methods: "*")]
     public class AdminConfigController : ApiController
     {
-        MelmeLin.UnitOfWork unitofwork = null;
+        UnitOfWork unitofwork;
         ALLETIXEntities db = new ALLETIXEntities();
         public AdminConfigController()
         {
@@ -67,15 +67,14 @@ namespace ALLETIX.Controllers
                 {
                     return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AdminConfig Data");
                 }
-                var test = await unitofwork.AdminConfigMaster.Find(c => c.ConfigId == id);
-                if (test == null)
+                var matches = await unitofwork.AdminConfigMaster.Find(c => c.ConfigId == id);
+                if (matches == null)
                 {
                     return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AdminConfig Input Data");
                 }
                 else
                 {
-                    AdminConfig item = new AdminConfig();
-                    item = test.FirstOrDefault();
+                    AdminConfig item = matches.FirstOrDefault();
                     if (item == null)
                     {
                         return Request.CreateErrorResponse(HttpStatusCode.BadRequest, "Invalid AdminConfig Input Data");
